@@ -1,0 +1,8 @@
+using System.Workflow.Activities;
+
+namespace MIBERA.Workflow.Activities
+{
+    public class SquentialWF : SequentialWorkflowActivity
+    {
+    }
+}
